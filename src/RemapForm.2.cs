@@ -2,8 +2,7 @@ using System;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
-using TalviVel;
-using DeviceSetup;
+using INIFile;
 
 
 namespace ReMapping_Tool
@@ -22,7 +21,7 @@ namespace ReMapping_Tool
             switch (NowPanel)
             {
                 case 1:
-                    filepath = Application.StartupPath + "\\Bmp\\32t.bmp";
+                    filepath = Application.StartupPath + "/Bmp/32t.bmp";
                     panelThin.BackgroundImage = Image.FromFile(filepath);
                     panelThin.Visible = true;
                     panel32key.Visible = false;
@@ -53,7 +52,7 @@ namespace ReMapping_Tool
                     btnPThin27.Visible = true; btnPThin28.Visible = true; btnPThin29.Visible = true; btnPThin30.Visible = true;
                     break;
                 case 2:
-                    filepath = Application.StartupPath + "\\Bmp\\32mce.bmp";
+                    filepath = Application.StartupPath + "/Bmp/32mce.bmp";
                     panel32key.BackgroundImage = Image.FromFile(filepath);
                     panelThin.Visible = false;
                     panel32key.Visible = true;
@@ -84,7 +83,7 @@ namespace ReMapping_Tool
                     btnP32key27.Enabled = true;
                     break;
                 case 3:
-                    filepath = Application.StartupPath + "\\Bmp\\32dvb.bmp";
+                    filepath = Application.StartupPath + "/Bmp/32dvb.bmp";
                     panel32key.BackgroundImage = Image.FromFile(filepath);
                     panelThin.Visible = false;
                     panel32key.Visible = true;
@@ -162,7 +161,7 @@ namespace ReMapping_Tool
                 // Unlike the other cases, default does not set panel visibility. The caller must
                 // show panelThin and hide the rest.
                 default:
-                    filepath = Application.StartupPath + "\\Bmp\\25t.bmp";
+                    filepath = Application.StartupPath + "/Bmp/25t.bmp";
                     panelThin.BackgroundImage = Image.FromFile(filepath);
 
                     btnPThin1.Location = new Point(17, 6); btnPThin2.Location = new Point(62, 6);
@@ -231,13 +230,13 @@ namespace ReMapping_Tool
                     setBtnLocation();
                     break;
                 case 1:
-                    filepath = Application.StartupPath + "\\Bmp\\25t.bmp";
+                    filepath = Application.StartupPath + "/Bmp/25t.bmp";
                     panelThin.BackgroundImage = Image.FromFile(filepath);
                     NowPanel = 0;
                     setBtnLocation();
                     break;
                 case 2:
-                    filepath = Application.StartupPath + "\\Bmp\\32t.bmp";
+                    filepath = Application.StartupPath + "/Bmp/32t.bmp";
                     panelThin.BackgroundImage = Image.FromFile(filepath);
                     panelThin.Visible = true;
                     panel32key.Visible = false;
@@ -245,13 +244,13 @@ namespace ReMapping_Tool
                     setBtnLocation();
                     break;
                 case 3:
-                    filepath = Application.StartupPath + "\\Bmp\\32mce.bmp";
+                    filepath = Application.StartupPath + "/Bmp/32mce.bmp";
                     panel32key.BackgroundImage = Image.FromFile(filepath);
                     NowPanel = 2;
                     setBtnLocation();
                     break;
                 case 4:
-                    filepath = Application.StartupPath + "\\Bmp\\32dvb.bmp";
+                    filepath = Application.StartupPath + "/Bmp/32dvb.bmp";
                     panel32key.BackgroundImage = Image.FromFile(filepath);
                     panel32key.Visible = true;
                     panel41key.Visible = false;
@@ -269,7 +268,7 @@ namespace ReMapping_Tool
                     NowPanel = 5;
                     break;
                 case 7:
-                    filepath = Application.StartupPath + "\\Bmp\\18.bmp";
+                    filepath = Application.StartupPath + "/Bmp/18.bmp";
                     panel18key.BackgroundImage = Image.FromFile(filepath);
                     panel18key.Visible = false;
                     panel36key.Visible = true;
@@ -277,7 +276,7 @@ namespace ReMapping_Tool
                     setBtnLocation();
                     break;
                 case 8:
-                    filepath = Application.StartupPath + "\\Bmp\\32gdm.bmp";
+                    filepath = Application.StartupPath + "/Bmp/32gdm.bmp";
                     panel32GDMkey.BackgroundImage = Image.FromFile(filepath);
                     panel32GDMkey.Visible = false;
                     panel18key.Visible = true;
@@ -300,13 +299,13 @@ namespace ReMapping_Tool
             switch (NowPanel)
             {
                 case 0:
-                    filepath = Application.StartupPath + "\\Bmp\\32t.bmp";
+                    filepath = Application.StartupPath + "/Bmp/32t.bmp";
                     panelThin.BackgroundImage = Image.FromFile(filepath);
                     NowPanel = 1;
                     setBtnLocation();
                     break;
                 case 1:
-                    filepath = Application.StartupPath + "\\Bmp\\32mce.bmp";
+                    filepath = Application.StartupPath + "/Bmp/32mce.bmp";
                     panel32key.BackgroundImage = Image.FromFile(filepath);
                     panelThin.Visible = false;
                     panel32key.Visible = true;
@@ -314,7 +313,7 @@ namespace ReMapping_Tool
                     setBtnLocation();
                     break;
                 case 2:
-                    filepath = Application.StartupPath + "\\Bmp\\32dvb.bmp";
+                    filepath = Application.StartupPath + "/Bmp/32dvb.bmp";
                     panel32key.BackgroundImage = Image.FromFile(filepath);
                     NowPanel = 3;
                     setBtnLocation();
@@ -337,7 +336,7 @@ namespace ReMapping_Tool
                     NowPanel = 6;
                     break;
                 case 6:
-                    filepath = Application.StartupPath + "\\Bmp\\18.bmp";
+                    filepath = Application.StartupPath + "/Bmp/18.bmp";
                     panelThin.BackgroundImage = Image.FromFile(filepath);                    
                     panel36key.Visible = false;
                     panel18key.Visible = true;
@@ -345,7 +344,7 @@ namespace ReMapping_Tool
                     setBtnLocation();
                     break;
                 case 7:
-                    filepath = Application.StartupPath + "\\Bmp\\32gdm.bmp";
+                    filepath = Application.StartupPath + "/Bmp/32gdm.bmp";
                     panelThin.BackgroundImage = Image.FromFile(filepath);
                     panel18key.Visible = false;
                     panel32GDMkey.Visible = true;
@@ -353,7 +352,7 @@ namespace ReMapping_Tool
                     setBtnLocation();
                     break;
                 case 8:
-                    filepath = Application.StartupPath + "\\Bmp\\25t.bmp";
+                    filepath = Application.StartupPath + "/Bmp/25t.bmp";
                     panelThin.BackgroundImage = Image.FromFile(filepath);
                     panelThin.Visible = true;
                     panel32GDMkey.Visible = false;

@@ -4,7 +4,7 @@ using System.Drawing;
 using System.Data;
 using System.Windows.Forms;
 using DeviceInfo;
-using TalviVel;
+using INIFile;
 using Microsoft.Win32;
 
 namespace ReMapping_Tool
@@ -17,19 +17,19 @@ namespace ReMapping_Tool
 
             // Image.FromFile throws if the bitmap is missing and keeps the file locked while the
             // image is in use.
-            img = System.Windows.Forms.Application.StartupPath + "\\Bmp\\41.bmp";
+            img = System.Windows.Forms.Application.StartupPath + "/Bmp/41.bmp";
             panel41key.BackgroundImage = System.Drawing.Image.FromFile(img);
 
-            img = System.Windows.Forms.Application.StartupPath + "\\Bmp\\44.bmp";
+            img = System.Windows.Forms.Application.StartupPath + "/Bmp/44.bmp";
             panel44key.BackgroundImage = System.Drawing.Image.FromFile(img);
 
-            img = System.Windows.Forms.Application.StartupPath + "\\Bmp\\36.bmp";
+            img = System.Windows.Forms.Application.StartupPath + "/Bmp/36.bmp";
             panel36key.BackgroundImage = System.Drawing.Image.FromFile(img);
 
-            img = System.Windows.Forms.Application.StartupPath + "\\Bmp\\18.bmp";
+            img = System.Windows.Forms.Application.StartupPath + "/Bmp/18.bmp";
             panel18key.BackgroundImage = System.Drawing.Image.FromFile(img);
 
-            img = System.Windows.Forms.Application.StartupPath + "\\Bmp\\32gdm.bmp";
+            img = System.Windows.Forms.Application.StartupPath + "/Bmp/32gdm.bmp";
             panel32GDMkey.BackgroundImage = System.Drawing.Image.FromFile(img);
 
             // DefaultFuncPath supplies the function lists for each panel. DefaultSetting supplies

@@ -4,7 +4,7 @@ using System.Windows.Forms;
 using System.Collections.Generic;
 
 
-using INIFILE;
+using INIFile;
 using DeviceInfo;
 
 namespace ReMapping_Tool
