@@ -187,14 +187,14 @@ namespace ReMapping_Tool
         }
         
         /// <summary>
-        /// Drops the current selection and all pending marks. It does nothing at all while
-        /// preButton is null.
+        /// Drops the current selection and all pending marks. It does nothing at all while no
+        /// key has been clicked.
         /// </summary>
         private void clearChangeBtn()
         {
-            if (preButton != null)
+            if (curButton != null)
             {
-                preButton.FlatStyle = FlatStyle.Popup;
+                curButton.FlatStyle = FlatStyle.Popup;
                 preButton = null;
                 txboxOldFunction.Text = "";
                 cbboxNewFunction.SelectedIndex = -1; cbboxFuncIndex.SelectedIndex = -1; rtxboxMessage.Text = "";
@@ -398,7 +398,7 @@ namespace ReMapping_Tool
                 // noChange is true only while the two combo boxes and the hint are set from code.
                 // It brackets exactly these assignments, so it must be reset to false afterwards.
                 noChange = true;
-                cbboxFuncIndex.SelectedItem = getMessageToFunc(Message);
+                cbboxFuncIndex.SelectedIndex = getMessageToFunc(Message);
                 // Both combo boxes are kept on the same index, so their item lists must line up
                 // one to one.
                 cbboxNewFunction.SelectedIndex = cbboxFuncIndex.SelectedIndex;

@@ -296,7 +296,7 @@ namespace ReMapping_Tool
                             UserKey.Remove(str);
 
                             //remove change button from changeBtn
-                            changeBtn.Remove(preButton);
+                            changeBtn.Remove(curButton);
 
                             // This break must stay directly after Remove. Continuing a foreach
                             // over a List after removing from it throws InvalidOperationException.
@@ -308,7 +308,7 @@ namespace ReMapping_Tool
                     //add user defined key
                     UserKey.Add(indexFunc);
                     //add change button from changeBtn
-                    changeBtn.Add(preButton);
+                    changeBtn.Add(curButton);
                 }
                 else //no change
                 {
@@ -327,7 +327,7 @@ namespace ReMapping_Tool
                                 UserKey.Remove(uKey);
 
                                 //remove change button from changeBtn
-                                changeBtn.Remove(preButton);
+                                changeBtn.Remove(curButton);
 
                                 break;
 
@@ -458,15 +458,15 @@ namespace ReMapping_Tool
                                 if (func == str)
                                 {
                                     writeKey.SetStrValue(searchSections, func, combine[1]);
+                                    match = true;
+                                    break;
                                 }
-                                match = true;
-                                break;
                             }
 
                             //重新foreach尚未被改變之鍵值
                             if( !match )
                             {
-                                writeKey.SetStrValue(searchSections, func, iniCfg.GetStrValue(pathSection, func, ""));
+                                writeKey.SetStrValue(searchSections, func, getDefault.GetStrValue(pathSection, func, ""));
                             }
                         }
                         else
@@ -510,9 +510,9 @@ namespace ReMapping_Tool
                                 if (func == str)
                                 {
                                     writeKey.SetStrValue(searchSections, func, combine[1]);
+                                    match = true;
+                                    break;
                                 }
-                                match = true;
-                                break;
                             }
 
                             //重新foreach尚未被改變之鍵值
@@ -552,8 +552,8 @@ namespace ReMapping_Tool
                                 }
                             }
 
-                            //If no match, reread source function
-                            if (!match)
+                            //If no match, reread source function (a section of the user's own keeps its keys)
+                            if (!match && !found)
                             {
                                 writeKey.SetStrValue(searchSections, getFuncToScancode(func), iniCfg.GetStrValue("3rdTotalFunction", getFuncToScancode(func), ""));
                             }

@@ -601,7 +601,7 @@ namespace ReMapping_Tool
 			this.cbxDevice.Name = "cbxDevice";
 			this.cbxDevice.Size = new System.Drawing.Size(188, 20);
 			this.cbxDevice.TabIndex = 0;
-			this.cbxDevice.TextChanged += new System.EventHandler(this.cbxDevice_TextChanged);
+			this.cbxDevice.SelectedIndexChanged += new System.EventHandler(this.cbxDevice_TextChanged);
 			// 
 			// grboxAP
 			// 
@@ -624,7 +624,7 @@ namespace ReMapping_Tool
 			this.cbxAP.Name = "cbxAP";
 			this.cbxAP.Size = new System.Drawing.Size(188, 20);
 			this.cbxAP.TabIndex = 0;
-			this.cbxAP.TextChanged += new System.EventHandler(this.cbxAP_TextChanged);
+			this.cbxAP.SelectedIndexChanged += new System.EventHandler(this.cbxAP_TextChanged);
 			// 
 			// btnSave
 			// 
@@ -680,7 +680,7 @@ namespace ReMapping_Tool
 			this.cbboxNewFunction.Name = "cbboxNewFunction";
 			this.cbboxNewFunction.Size = new System.Drawing.Size(188, 20);
 			this.cbboxNewFunction.TabIndex = 3;
-			this.cbboxNewFunction.TextChanged += new System.EventHandler(this.cbboxNewFunction_TextChanged);
+			this.cbboxNewFunction.SelectedIndexChanged += new System.EventHandler(this.cbboxNewFunction_TextChanged);
 			// 
 			// labNewFunction
 			// 
