@@ -212,7 +212,7 @@ namespace ReMapping_Tool
                     }
                     else
                     {
-                        if (devInfo[i].AnalogInfo[0].TVTunerFilter != null)
+                        if (devInfo[i].AnalogInfo[0].TVTunerFilter != "")
                         {
                             device = getFilterID(devInfo[i].AnalogInfo[0].TVTunerPath);
                             break;
