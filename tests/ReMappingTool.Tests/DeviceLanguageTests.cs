@@ -66,9 +66,7 @@ namespace ReMappingTool.Tests
         {
             using (Remap remap = new Remap())
             {
-                Registry.SetValue(Remap.RC, "SelectModelName", "1B80D397");
-                remap.Open();
-                remap.OpenWindow();
+                remap.OpenSaved();
                 remap.Inspect("btnPThin1");
                 remap.Choose("Mute");
                 remap.Get<ComboBox>("cbxAP").SelectedItem = "Windows Media Center";

@@ -65,6 +65,17 @@ namespace ReMappingTool.Tests
             return Form;
         }
 
+        /// <summary>
+        /// Opens the tool as after an earlier Save with its default device, the window stand-in
+        /// running, so that a Save tells what changed since.
+        /// </summary>
+        public RemapForm OpenSaved()
+        {
+            Registry.SetValue(RC, "SelectModelName", "1B80D397");
+            OpenWindow();
+            return Open();
+        }
+
         public T Get<T>(string field)
         {
             return (T)typeof(RemapForm).GetField(field, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(Form);

@@ -128,9 +128,7 @@ namespace ReMappingTool.Tests
         {
             using (Remap remap = new Remap())
             {
-                Registry.SetValue(Remap.RC, "SelectModelName", "1B80D397");
-                remap.Open();
-                remap.OpenWindow();
+                remap.OpenSaved();
                 remap.Inspect("btnPThin1");
                 remap.Choose("Mute");
                 remap.Click("btnSave");
@@ -153,9 +151,7 @@ namespace ReMappingTool.Tests
         {
             using (Remap remap = new Remap())
             {
-                Registry.SetValue(Remap.RC, "SelectModelName", "1B80D397");
-                remap.Open();
-                remap.OpenWindow();
+                remap.OpenSaved();
                 remap.Click("btnNext");
                 remap.Click("btnSave");
                 Assert.Equal(new[] { "1200 3 0" }, remap.Messages);
@@ -163,9 +159,7 @@ namespace ReMappingTool.Tests
             }
             using (Remap remap = new Remap())
             {
-                Registry.SetValue(Remap.RC, "SelectModelName", "1B80D397");
-                remap.Open();
-                remap.OpenWindow();
+                remap.OpenSaved();
                 remap.Get<ComboBox>("cbxDevice").SelectedItem = "PCI Card";
                 remap.Click("btnSave");
                 Assert.Equal(new[] { "1200 2 0" }, remap.Messages);
@@ -185,14 +179,12 @@ namespace ReMappingTool.Tests
         {
             using (Remap remap = new Remap())
             {
-                Registry.SetValue(Remap.RC, "SelectModelName", "1B80D397");
                 foreach (string key in remap.KeysOf("D32t"))
                 {
                     remap.SetKey("TiVme32t", key, remap.Key("D32t", key));
                 }
                 remap.SetKey("TiVme32t", "Mute", remap.Code("Play"));
-                remap.Open();
-                remap.OpenWindow();
+                remap.OpenSaved();
                 remap.Inspect("btnPThin1");
                 remap.Choose("Stop");
                 remap.Click("btnSave");
@@ -202,9 +194,7 @@ namespace ReMappingTool.Tests
             }
             using (Remap remap = new Remap())
             {
-                Registry.SetValue(Remap.RC, "SelectModelName", "1B80D397");
-                remap.Open();
-                remap.OpenWindow();
+                remap.OpenSaved();
                 remap.Click("btnNext");
                 remap.Inspect("btnP32key1");
                 remap.Choose("Stop");
@@ -259,10 +249,8 @@ namespace ReMappingTool.Tests
         {
             using (Remap remap = new Remap())
             {
-                Registry.SetValue(Remap.RC, "SelectModelName", "1B80D397");
                 remap.SetKey("TiVme32t", "Power", remap.Code("Mute"));
-                remap.Open();
-                remap.OpenWindow();
+                remap.OpenSaved();
                 remap.Click("btnReset");
                 Assert.Equal(remap.KeysOf("D32t"), remap.KeysOf("TiVme32t"));
                 Assert.Equal(remap.Code("Power"), remap.Key("TiVme32t", "Power"));
@@ -282,10 +270,8 @@ namespace ReMappingTool.Tests
         {
             using (Remap remap = new Remap())
             {
-                Registry.SetValue(Remap.RC, "SelectModelName", "1B80D397");
                 byte[] keys = File.ReadAllBytes(Path.Combine(remap.Keys, "Remote Key.lng"));
-                remap.Open();
-                remap.OpenWindow();
+                remap.OpenSaved();
                 remap.Click("btnNext");
                 remap.Click("btnCancel");
                 Assert.Null(Registry.GetValue(Remap.RC, "SelectPanelName", null));
