@@ -158,19 +158,16 @@ namespace INIFile
         {
             List<string> lines = Profile.ReadLines(path);
             string entry = key + "=" + value;
+            int header = Profile.FindSection(lines, section);
             List<int> keys = Profile.KeyLines(lines, section);
             int found = keys.FindIndex(i => Profile.SameName(Profile.KeyName(lines[i]), key));
             if (found >= 0)
             {
                 lines[keys[found]] = entry;
             }
-            else if (keys.Count > 0)
+            else if (header >= 0)
             {
-                lines.Insert(keys[keys.Count - 1] + 1, entry);
-            }
-            else if (Profile.FindSection(lines, section) >= 0)
-            {
-                lines.Insert(Profile.FindSection(lines, section) + 1, entry);
+                lines.Insert((keys.Count > 0 ? keys[keys.Count - 1] : header) + 1, entry);
             }
             else
             {
