@@ -372,10 +372,11 @@ namespace ReMapping_Tool
         {
             // If the RC Utility key does not exist, Registry.GetValue returns null rather than the
             // default. The ToString call then throws, and the catch below sets the fallback
-            // values. The supplied defaults only apply when the key exists but a value is missing.
+            // values. The supplied defaults, the same as the fallbacks, apply when the key exists
+            // but a value is missing, and on Mono, which returns them for a missing key too.
             try
             {
-                device = Registry.GetValue("HKEY_CURRENT_USER\\Software\\TalviVel Multimedia\\RC Utility", "SelectModelName", "").ToString();//顯示前的device
+                device = Registry.GetValue("HKEY_CURRENT_USER\\Software\\TalviVel Multimedia\\RC Utility", "SelectModelName", "1B80D397").ToString();//顯示前的device
                 // This default is "32t", and the catch uses the same fallback. Both must name an
                 // entry of RCpanel, or no panel index can be found for it.
                 RCNum = Registry.GetValue("HKEY_CURRENT_USER\\Software\\TalviVel Multimedia\\RC Utility", "SelectPanelName", "32t").ToString();

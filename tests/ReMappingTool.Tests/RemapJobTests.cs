@@ -271,7 +271,8 @@ namespace ReMappingTool.Tests
             using (Remap remap = new Remap())
             {
                 byte[] keys = File.ReadAllBytes(Path.Combine(remap.Keys, "Remote Key.lng"));
-                remap.OpenSaved();
+                remap.OpenWindow();
+                remap.Open();
                 remap.Click("btnNext");
                 remap.Click("btnCancel");
                 Assert.Null(Registry.GetValue(Remap.RC, "SelectPanelName", null));
