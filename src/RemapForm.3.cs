@@ -290,7 +290,7 @@ namespace ReMapping_Tool
                     //If User key is defined
                     foreach (string str in UserKey)
                     {
-                        if (str.Contains(oldFunction))
+                        if (str.Contains(IndexFunc))
                         {
                             //remove user defined key
                             UserKey.Remove(str);
@@ -321,7 +321,7 @@ namespace ReMapping_Tool
                         //find user defined key
                         foreach (string uKey in UserKey)
                         {
-                            if (uKey.Contains(changeFunction))
+                            if (uKey.Contains(IndexFunc))
                             {
                                 //remove user defined key
                                 UserKey.Remove(uKey);

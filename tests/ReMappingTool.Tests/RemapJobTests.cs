@@ -121,6 +121,31 @@ namespace ReMappingTool.Tests
                 Assert.Equal(Color.White, power.FlatAppearance.BorderColor);
                 Assert.Empty(remap.Get<List<string>>("UserKey"));
             }
+            using (Remap remap = new Remap())
+            {
+                remap.OpenSaved();
+                remap.Inspect("btnPThin1");
+                remap.Choose("Mute");
+                remap.Click("btnSave");
+
+                // Key 1 now shows Mute, key 2's own function: a pending change belongs to its key.
+                remap.Open();
+                remap.Inspect("btnPThin2");
+                remap.Choose("Num3");
+                remap.Inspect("btnPThin1");
+                remap.Choose("Num1");
+                remap.Choose("Num2");
+                remap.Click("btnSave");
+                Assert.Equal(remap.Code("Num2"), remap.Key("TiVme32t", "Power"));
+                Assert.Equal(remap.Code("Num3"), remap.Key("TiVme32t", "Mute"));
+
+                remap.Open();
+                remap.Inspect("btnPThin1");
+                remap.Choose("Num1");
+                remap.Choose("Num2");
+                remap.Click("btnSave");
+                Assert.Equal(remap.Code("Num2"), remap.Key("TiVme32t", "Power"));
+            }
         }
 
         [Fact]
