@@ -225,9 +225,7 @@ namespace ReMappingTool.Tests
                 remap.Choose("Stop");
                 remap.Inspect("btnP32key2");
                 remap.Choose("Play");
-                System.Console.Error.WriteLine("USERKEY " + string.Join(",", remap.Get<List<string>>("UserKey")));
                 remap.Click("btnSave");
-                System.Console.Error.WriteLine(File.ReadAllText(Path.Combine(remap.Keys, "Remote Key.lng")).Substring(6000));
                 Assert.Equal(remap.Code("Stop"), remap.Key("TiVme32mce", "Power"));
                 Assert.Equal(remap.Code("Play"), remap.Key("TiVme32mce", "Mute"));
                 Assert.Equal(remap.Code("FullScreen"), remap.Key("TiVme32mce", "Home"));
