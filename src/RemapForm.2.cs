@@ -337,7 +337,7 @@ namespace ReMapping_Tool
                     break;
                 case 6:
                     filepath = Application.StartupPath + "/Bmp/18.bmp";
-                    panelThin.BackgroundImage = Image.FromFile(filepath);                    
+                    panel18key.BackgroundImage = Image.FromFile(filepath);                    
                     panel36key.Visible = false;
                     panel18key.Visible = true;
                     NowPanel = 7;
@@ -345,7 +345,7 @@ namespace ReMapping_Tool
                     break;
                 case 7:
                     filepath = Application.StartupPath + "/Bmp/32gdm.bmp";
-                    panelThin.BackgroundImage = Image.FromFile(filepath);
+                    panel32GDMkey.BackgroundImage = Image.FromFile(filepath);
                     panel18key.Visible = false;
                     panel32GDMkey.Visible = true;
                     NowPanel = 8;
@@ -384,12 +384,11 @@ namespace ReMapping_Tool
             if (curButton.FlatAppearance.BorderColor == Color.Yellow)
             {
                 string Message = "";
-                // The first UserKey entry whose text contains functionName wins. This is a
-                // substring match, not an exact key match. If nothing matches, Message stays
-                // empty, and getMessageToFunc then returns index 0.
+                // The UserKey entry of this key, "functionName=value", is used. If nothing
+                // matches, Message stays empty, and getMessageToFunc then returns index 0.
                 foreach (string str in UserKey)
                 {
-                    if (str.Contains(functionName))
+                    if (str.StartsWith(functionName + "="))
                     {
                         Message = str;
                         break;

@@ -150,6 +150,7 @@ namespace ReMapping_Tool
             for (int i = 0; i < info.TotalDeviceCount; i++)
             {
                 devInfo.Add(devTemp[i]);
+                fuckingFilterID = "";
 
                 cbxDevice.Items.Add(devTemp[i].DevName);
                 //Check Analog or Digital
@@ -210,7 +211,7 @@ namespace ReMapping_Tool
                         device = getFilterID(devInfo[i].DigitalInfo[0].SourcePath);
                         break;
                     }
-                    else
+                    else if (devInfo[i].AnalogInfo.Count > 0)
                     {
                         if (devInfo[i].AnalogInfo[0].TVTunerFilter != "")
                         {
@@ -283,14 +284,14 @@ namespace ReMapping_Tool
                 //get old function
                 string oldFunction = GetLanguageIndex(txboxOldFunction.Text);
 
-                if (changeFunction != "" && changeFunction != oldFunction)
+                if (changeFunction != "" && cbboxFuncIndex.SelectedItem.ToString() != oldFunction)
                 {
                     curButton.FlatAppearance.BorderColor = Color.Yellow;
 
                     //If User key is defined
                     foreach (string str in UserKey)
                     {
-                        if (str.Contains(IndexFunc))
+                        if (str.StartsWith(IndexFunc + "="))
                         {
                             //remove user defined key
                             UserKey.Remove(str);
@@ -321,7 +322,7 @@ namespace ReMapping_Tool
                         //find user defined key
                         foreach (string uKey in UserKey)
                         {
-                            if (uKey.Contains(IndexFunc))
+                            if (uKey.StartsWith(IndexFunc + "="))
                             {
                                 //remove user defined key
                                 UserKey.Remove(uKey);

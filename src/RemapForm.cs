@@ -335,9 +335,10 @@ namespace ReMapping_Tool
         public static void OutputString(string errorMsg)
         {
             // The "Remap : " prefix lets a debug viewer filter this tool's lines. The trailing
-            // newline keeps each message on its own line.
+            // newline keeps each message on its own line, and the closing null ends the text for
+            // the native call.
             errorMsg = "Remap : " + errorMsg + Environment.NewLine;
-            OutputDebugString(errorMsg.ToCharArray());
+            OutputDebugString((errorMsg + "\0").ToCharArray());
         }
         /// <summary>
         /// CharSet.Auto resolves to the Unicode entry point on current Windows, so the char[] is

@@ -4,6 +4,7 @@
 // separated by tabs:
 //   name <TAB> source path                                  a digital device
 //   name <TAB> tuner filter <TAB> tuner path <TAB> crossbar path   an analog device
+//   name                                                    a device with neither
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -68,9 +69,9 @@ namespace DeviceInfo
                 {
                     info[i].AnalogInfo.Add(new AnalogDevInfo { TVTunerFilter = fields[1], TVTunerPath = fields[2], CrossbarPath = fields[3] });
                 }
-                else
+                else if (fields.Length > 1)
                 {
-                    info[i].DigitalInfo.Add(new DigitalDevInfo { SourcePath = fields.Length > 1 ? fields[1] : "" });
+                    info[i].DigitalInfo.Add(new DigitalDevInfo { SourcePath = fields[1] });
                 }
             }
         }

@@ -27,18 +27,27 @@ namespace ReMappingTool.Tests
                 Assert.Equal("11611B80", Registry.GetValue(Remap.RC, "SelectModelName", null));
                 Assert.Equal(new[] { "1200 2 0" }, remap.Messages);
             }
+            using (Remap remap = new Remap(Remap.Devices + "Bare Card\n"))
+            {
+                // A device with neither list, after the saved one, has no ID of its own.
+                Registry.SetValue(Remap.RC, "SelectModelName", "11611B80");
+                remap.Open();
+                Assert.Equal("Analog Card", remap.Get<ComboBox>("cbxDevice").SelectedItem);
+            }
         }
 
         [Fact]
         public void DeviceIdComesFromThePciOrUsbPathOfTheDigitalOrAnalogDevice()
         {
             string devices = "Tuner With Filter\tfilter\t\\\\?\\usb#vid_0ccd&pid_0072#1\t\\\\?\\pci#ven_1&subsys_00000000#2\n" +
-                "Ngene Card\t\\\\?\\ngene#ven_18c3&subsys_abcdef01&rev_01#3\n";
+                "Ngene Card\t\\\\?\\ngene#ven_18c3&subsys_abcdef01&rev_01#3\nBare Card\n";
             using (Remap remap = new Remap(devices))
             {
                 remap.Open();
                 Assert.Equal("0CCD0072", remap.Get<string>("device"));
                 remap.Get<ComboBox>("cbxDevice").SelectedItem = "Ngene Card";
+                Assert.Equal("ABCDEF01", remap.Get<string>("device"));
+                remap.Get<ComboBox>("cbxDevice").SelectedItem = "Bare Card";
                 Assert.Equal("ABCDEF01", remap.Get<string>("device"));
                 Assert.Equal("", remap.Call("getFilterID", "\\\\?\\root#media#0000"));
             }
@@ -105,6 +114,12 @@ namespace ReMappingTool.Tests
                     remap.Inspect("btnPThin1");
                     remap.Choose("Stumm");
                     Assert.Equal("Schaltet den Ton aus.", remap.Get<RichTextBox>("rtxboxMessage").Text);
+
+                    // Key 2's own function, chosen again under its translated name, is no change.
+                    Assert.Equal("Stumm", remap.Inspect("btnPThin2"));
+                    remap.Choose("Stumm");
+                    Assert.Equal(Color.White, remap.Get<Button>("btnPThin2").FlatAppearance.BorderColor);
+                    Assert.Equal(new[] { "Power=" + remap.Code("Mute") }, remap.Get<List<string>>("UserKey"));
                 }
             }
             finally

@@ -146,6 +146,20 @@ namespace ReMappingTool.Tests
                 remap.Click("btnSave");
                 Assert.Equal(remap.Code("Num2"), remap.Key("TiVme32t", "Power"));
             }
+            using (Remap remap = new Remap())
+            {
+                // Key 2's function holds key 3's name: each key still finds its own change.
+                new SetInifile(Path.Combine(remap.Keys, "Default Panel Function.lng")).SetStrValue("panel32t", "Key2", "Num10");
+                remap.Open();
+                remap.Inspect("btnPThin2");
+                remap.Choose("Num2");
+                remap.Inspect("btnPThin3");
+                remap.Choose("Power");
+                remap.Inspect("btnPThin2");
+                Assert.Equal("Num2", remap.Get<ComboBox>("cbboxNewFunction").SelectedItem);
+                remap.Inspect("btnPThin3");
+                Assert.Equal("Power", remap.Get<ComboBox>("cbboxNewFunction").SelectedItem);
+            }
         }
 
         [Fact]
