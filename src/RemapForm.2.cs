@@ -22,6 +22,7 @@ namespace ReMapping_Tool
             {
                 case 1:
                     filepath = Application.StartupPath + "/Bmp/32t.bmp";
+                    panelThin.BackgroundImage?.Dispose();
                     panelThin.BackgroundImage = Image.FromFile(filepath);
                     panelThin.Visible = true;
                     panel32key.Visible = false;
@@ -53,6 +54,7 @@ namespace ReMapping_Tool
                     break;
                 case 2:
                     filepath = Application.StartupPath + "/Bmp/32mce.bmp";
+                    panel32key.BackgroundImage?.Dispose();
                     panel32key.BackgroundImage = Image.FromFile(filepath);
                     panelThin.Visible = false;
                     panel32key.Visible = true;
@@ -84,6 +86,7 @@ namespace ReMapping_Tool
                     break;
                 case 3:
                     filepath = Application.StartupPath + "/Bmp/32dvb.bmp";
+                    panel32key.BackgroundImage?.Dispose();
                     panel32key.BackgroundImage = Image.FromFile(filepath);
                     panelThin.Visible = false;
                     panel32key.Visible = true;
@@ -162,6 +165,7 @@ namespace ReMapping_Tool
                 // show panelThin and hide the rest.
                 default:
                     filepath = Application.StartupPath + "/Bmp/25t.bmp";
+                    panelThin.BackgroundImage?.Dispose();
                     panelThin.BackgroundImage = Image.FromFile(filepath);
 
                     btnPThin1.Location = new Point(17, 6); btnPThin2.Location = new Point(62, 6);
@@ -231,12 +235,14 @@ namespace ReMapping_Tool
                     break;
                 case 1:
                     filepath = Application.StartupPath + "/Bmp/25t.bmp";
+                    panelThin.BackgroundImage?.Dispose();
                     panelThin.BackgroundImage = Image.FromFile(filepath);
                     NowPanel = 0;
                     setBtnLocation();
                     break;
                 case 2:
                     filepath = Application.StartupPath + "/Bmp/32t.bmp";
+                    panelThin.BackgroundImage?.Dispose();
                     panelThin.BackgroundImage = Image.FromFile(filepath);
                     panelThin.Visible = true;
                     panel32key.Visible = false;
@@ -245,12 +251,14 @@ namespace ReMapping_Tool
                     break;
                 case 3:
                     filepath = Application.StartupPath + "/Bmp/32mce.bmp";
+                    panel32key.BackgroundImage?.Dispose();
                     panel32key.BackgroundImage = Image.FromFile(filepath);
                     NowPanel = 2;
                     setBtnLocation();
                     break;
                 case 4:
                     filepath = Application.StartupPath + "/Bmp/32dvb.bmp";
+                    panel32key.BackgroundImage?.Dispose();
                     panel32key.BackgroundImage = Image.FromFile(filepath);
                     panel32key.Visible = true;
                     panel41key.Visible = false;
@@ -269,6 +277,7 @@ namespace ReMapping_Tool
                     break;
                 case 7:
                     filepath = Application.StartupPath + "/Bmp/18.bmp";
+                    panel18key.BackgroundImage?.Dispose();
                     panel18key.BackgroundImage = Image.FromFile(filepath);
                     panel18key.Visible = false;
                     panel36key.Visible = true;
@@ -277,6 +286,7 @@ namespace ReMapping_Tool
                     break;
                 case 8:
                     filepath = Application.StartupPath + "/Bmp/32gdm.bmp";
+                    panel32GDMkey.BackgroundImage?.Dispose();
                     panel32GDMkey.BackgroundImage = Image.FromFile(filepath);
                     panel32GDMkey.Visible = false;
                     panel18key.Visible = true;
@@ -300,12 +310,14 @@ namespace ReMapping_Tool
             {
                 case 0:
                     filepath = Application.StartupPath + "/Bmp/32t.bmp";
+                    panelThin.BackgroundImage?.Dispose();
                     panelThin.BackgroundImage = Image.FromFile(filepath);
                     NowPanel = 1;
                     setBtnLocation();
                     break;
                 case 1:
                     filepath = Application.StartupPath + "/Bmp/32mce.bmp";
+                    panel32key.BackgroundImage?.Dispose();
                     panel32key.BackgroundImage = Image.FromFile(filepath);
                     panelThin.Visible = false;
                     panel32key.Visible = true;
@@ -314,6 +326,7 @@ namespace ReMapping_Tool
                     break;
                 case 2:
                     filepath = Application.StartupPath + "/Bmp/32dvb.bmp";
+                    panel32key.BackgroundImage?.Dispose();
                     panel32key.BackgroundImage = Image.FromFile(filepath);
                     NowPanel = 3;
                     setBtnLocation();
@@ -337,6 +350,7 @@ namespace ReMapping_Tool
                     break;
                 case 6:
                     filepath = Application.StartupPath + "/Bmp/18.bmp";
+                    panel18key.BackgroundImage?.Dispose();
                     panel18key.BackgroundImage = Image.FromFile(filepath);                    
                     panel36key.Visible = false;
                     panel18key.Visible = true;
@@ -345,6 +359,7 @@ namespace ReMapping_Tool
                     break;
                 case 7:
                     filepath = Application.StartupPath + "/Bmp/32gdm.bmp";
+                    panel32GDMkey.BackgroundImage?.Dispose();
                     panel32GDMkey.BackgroundImage = Image.FromFile(filepath);
                     panel18key.Visible = false;
                     panel32GDMkey.Visible = true;
@@ -353,6 +368,7 @@ namespace ReMapping_Tool
                     break;
                 case 8:
                     filepath = Application.StartupPath + "/Bmp/25t.bmp";
+                    panelThin.BackgroundImage?.Dispose();
                     panelThin.BackgroundImage = Image.FromFile(filepath);
                     panelThin.Visible = true;
                     panel32GDMkey.Visible = false;
