@@ -145,28 +145,28 @@ namespace ReMapping_Tool
 
             //get on focus device filterID
             string nowDeviceName = "";
-            string fuckingFilterID = "";
+            string filterID = "";
             //Content
             for (int i = 0; i < info.TotalDeviceCount; i++)
             {
                 devInfo.Add(devTemp[i]);
-                fuckingFilterID = "";
+                filterID = "";
 
                 cbxDevice.Items.Add(devTemp[i].DevName);
                 //Check Analog or Digital
                 if (devTemp[i].DigitalInfo.Count > 0)
                 {
-                    fuckingFilterID = getFilterID(devTemp[i].DigitalInfo[0].SourcePath);
+                    filterID = getFilterID(devTemp[i].DigitalInfo[0].SourcePath);
                 }
                 else if (devTemp[i].AnalogInfo.Count > 0)
                 {
                     if (devTemp[i].AnalogInfo[0].TVTunerFilter != "")
-                        fuckingFilterID = getFilterID(devTemp[i].AnalogInfo[0].TVTunerPath);
+                        filterID = getFilterID(devTemp[i].AnalogInfo[0].TVTunerPath);
                     else
-                        fuckingFilterID = getFilterID(devTemp[i].AnalogInfo[0].CrossbarPath);
+                        filterID = getFilterID(devTemp[i].AnalogInfo[0].CrossbarPath);
                 }
 
-                if (device != "" && fuckingFilterID == device)
+                if (device != "" && filterID == device)
                     nowDeviceName = devTemp[i].DevName;
             }
 
