@@ -382,7 +382,7 @@ namespace ReMapping_Tool
 
                 //Build Path & serach section+panel
                 bool found = false;
-                bool found_realsSetting = false;
+                bool foundDefault = false;
                 String pathSection = "";
                 String searchSections = "";
                 String[] combine;
@@ -411,12 +411,12 @@ namespace ReMapping_Tool
                     {
                         if (pathSection == defaultSection)
                         {
-                            found_realsSetting = true;
+                            foundDefault = true;
                             break;
                         }
                     }
 
-                    if (!found_realsSetting)
+                    if (!foundDefault)
                     {
                         //If searching section faied, search default
                         pathSection = "D" + RCpanel[NowPanel];
@@ -428,7 +428,7 @@ namespace ReMapping_Tool
                 searchSections = AP + RCpanel[NowPanel];
 
                 string[] key;
-                if (found_realsSetting)
+                if (foundDefault)
                 {
                     key = getDefault.GetAllKey(pathSection);
                 }
@@ -446,7 +446,7 @@ namespace ReMapping_Tool
                 {
                     foreach (string func in key) 
                     {
-                        if (found_realsSetting)
+                        if (foundDefault)
                         {
                             match = false;
                             foreach (string eachFunc in UserKey)
@@ -500,7 +500,7 @@ namespace ReMapping_Tool
                 {
                     foreach (string func in key)
                     {
-                        if (found_realsSetting)
+                        if (foundDefault)
                         {
                             match = false;
                             foreach (string eachFunc in UserKey)
