@@ -14,8 +14,8 @@ namespace ReMapping_Tool
         #region UI Object
         /// <summary>
         /// Both selectors are DropDownList, so their text can only be one of the listed items.
-        /// Their TextChanged handlers therefore see only fixed strings. Renaming an item means
-        /// changing every place that compares against that string.
+        /// Their SelectedIndexChanged handlers therefore see only fixed strings. Renaming an item
+        /// means changing every place that compares against that string.
         /// </summary>
         private ComboBox cbxDevice;
         private ComboBox cbxAP;
@@ -601,7 +601,7 @@ namespace ReMapping_Tool
 			this.cbxDevice.Name = "cbxDevice";
 			this.cbxDevice.Size = new System.Drawing.Size(188, 20);
 			this.cbxDevice.TabIndex = 0;
-			this.cbxDevice.SelectedIndexChanged += new System.EventHandler(this.cbxDevice_TextChanged);
+			this.cbxDevice.SelectedIndexChanged += new System.EventHandler(this.cbxDevice_SelectedIndexChanged);
 			// 
 			// grboxAP
 			// 
@@ -624,7 +624,7 @@ namespace ReMapping_Tool
 			this.cbxAP.Name = "cbxAP";
 			this.cbxAP.Size = new System.Drawing.Size(188, 20);
 			this.cbxAP.TabIndex = 0;
-			this.cbxAP.SelectedIndexChanged += new System.EventHandler(this.cbxAP_TextChanged);
+			this.cbxAP.SelectedIndexChanged += new System.EventHandler(this.cbxAP_SelectedIndexChanged);
 			// 
 			// btnSave
 			// 
@@ -680,7 +680,7 @@ namespace ReMapping_Tool
 			this.cbboxNewFunction.Name = "cbboxNewFunction";
 			this.cbboxNewFunction.Size = new System.Drawing.Size(188, 20);
 			this.cbboxNewFunction.TabIndex = 3;
-			this.cbboxNewFunction.SelectedIndexChanged += new System.EventHandler(this.cbboxNewFunction_TextChanged);
+			this.cbboxNewFunction.SelectedIndexChanged += new System.EventHandler(this.cbboxNewFunction_SelectedIndexChanged);
 			// 
 			// labNewFunction
 			// 

@@ -178,8 +178,8 @@ namespace ReMapping_Tool
             }
             else
             {
-                // Setting SelectedItem raises cbxDevice_TextChanged, which sets device again from
-                // the selected entry.
+                // Setting SelectedItem raises cbxDevice_SelectedIndexChanged, which sets device again
+                // from the selected entry.
                 cbxDevice.SelectedItem = nowDeviceName;
             }
 
@@ -196,7 +196,7 @@ namespace ReMapping_Tool
             resetLanguage();
         }
 
-        private void cbxDevice_TextChanged(object sender, EventArgs e)
+        private void cbxDevice_SelectedIndexChanged(object sender, EventArgs e)
         {
             // SelectedItem must not be null here, or ToString throws.
             string DevName = cbxDevice.SelectedItem.ToString();
@@ -228,7 +228,7 @@ namespace ReMapping_Tool
             clearChangeBtn();
         }
 
-        private void cbxAP_TextChanged(object sender, EventArgs e)
+        private void cbxAP_SelectedIndexChanged(object sender, EventArgs e)
         {
             string selectAP = cbxAP.SelectedItem.ToString();
 
@@ -264,7 +264,7 @@ namespace ReMapping_Tool
             clearChangeBtn();
         }
 
-        private void cbboxNewFunction_TextChanged(object sender, EventArgs e)
+        private void cbboxNewFunction_SelectedIndexChanged(object sender, EventArgs e)
         {
             // The handler acts only when an item is selected, noChange is false and a button is
             // current.
@@ -341,9 +341,9 @@ namespace ReMapping_Tool
 
         private void btnCancel_Click(object sender, EventArgs e)
         {
-            // device changes in cbxDevice_TextChanged, so this compares the current choice with
-            // the device at load time. Only then are the registry rewritten and the reload message
-            // sent with wParam 0.
+            // device changes in cbxDevice_SelectedIndexChanged, so this compares the current choice
+            // with the device at load time. Only then are the registry rewritten and the reload
+            // message sent with wParam 0.
             if (BeforeDevice != device)
             {
                 // FindWindow returns 0 when no top-level window has this exact title.
