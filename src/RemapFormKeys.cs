@@ -449,7 +449,7 @@ namespace ReMapping_Tool
         /// </summary>
         private void btnclick(object sender, EventArgs e)
         {
-            int startIndex,EndIndex;
+            int startIndex,length;
             int index;
             if (sender.GetType().FullName == "System.Windows.Forms.Button")
             {
@@ -471,8 +471,8 @@ namespace ReMapping_Tool
                         // 8 = 2. Substring(8, 2) gives "12", so the function is p25tFunc[11]. The
                         // prefix string must match the control names exactly.
                         startIndex = "btnPThin".Length;
-                        EndIndex = curButton.Name.Length - startIndex;
-                        index = Int32.Parse(curButton.Name.Substring(startIndex, EndIndex));
+                        length = curButton.Name.Length - startIndex;
+                        index = Int32.Parse(curButton.Name.Substring(startIndex, length));
                         // Layouts 0 and 1 share the same btnPThin controls. Only the function
                         // array differs (p25tFunc or p32tFunc).
                         IndexFunc = p25tFunc[index - 1];
@@ -489,8 +489,8 @@ namespace ReMapping_Tool
                             }
                         }
                         startIndex = "btnPThin".Length;
-                        EndIndex = curButton.Name.Length - startIndex;
-                        index = Int32.Parse(curButton.Name.Substring(startIndex, EndIndex));
+                        length = curButton.Name.Length - startIndex;
+                        index = Int32.Parse(curButton.Name.Substring(startIndex, length));
                         IndexFunc = p32tFunc[index - 1];
                         btnAction(IndexFunc);
                         break;
@@ -505,8 +505,8 @@ namespace ReMapping_Tool
                             }
                         }
                         startIndex = "btnP32key".Length;
-                        EndIndex = curButton.Name.Length - startIndex;
-                        index = Int32.Parse(curButton.Name.Substring(startIndex, EndIndex));
+                        length = curButton.Name.Length - startIndex;
+                        index = Int32.Parse(curButton.Name.Substring(startIndex, length));
                         // Layouts 2 and 3 share the btnP32key controls. They differ only in the
                         // function array and in the positions set by setBtnLocation.
                         IndexFunc = p32mceFunc[index - 1];
@@ -523,8 +523,8 @@ namespace ReMapping_Tool
                             }
                         }
                         startIndex = "btnP32key".Length;
-                        EndIndex = curButton.Name.Length - startIndex;
-                        index = Int32.Parse(curButton.Name.Substring(startIndex, EndIndex));
+                        length = curButton.Name.Length - startIndex;
+                        index = Int32.Parse(curButton.Name.Substring(startIndex, length));
                         IndexFunc = p32dvbFunc[index - 1];
                         btnAction(IndexFunc);
                         break;
@@ -539,8 +539,8 @@ namespace ReMapping_Tool
                             }
                         }
                         startIndex = "btnP41key".Length;
-                        EndIndex = curButton.Name.Length - startIndex;
-                        index = Int32.Parse(curButton.Name.Substring(startIndex, EndIndex));
+                        length = curButton.Name.Length - startIndex;
+                        index = Int32.Parse(curButton.Name.Substring(startIndex, length));
                         IndexFunc = p41Func[index - 1];
                         btnAction(IndexFunc);
                         break;
@@ -555,8 +555,8 @@ namespace ReMapping_Tool
                             }
                         }
                         startIndex = "btnP44key".Length;
-                        EndIndex = curButton.Name.Length - startIndex;
-                        index = Int32.Parse(curButton.Name.Substring(startIndex, EndIndex));
+                        length = curButton.Name.Length - startIndex;
+                        index = Int32.Parse(curButton.Name.Substring(startIndex, length));
                         IndexFunc = p44Func[index - 1];
                         btnAction(IndexFunc);
                         break;
@@ -571,8 +571,8 @@ namespace ReMapping_Tool
                             }
                         }
                         startIndex = "btnP36key".Length;
-                        EndIndex = curButton.Name.Length - startIndex;
-                        index = Int32.Parse(curButton.Name.Substring(startIndex, EndIndex));
+                        length = curButton.Name.Length - startIndex;
+                        index = Int32.Parse(curButton.Name.Substring(startIndex, length));
                         IndexFunc = p36Func[index - 1];
                         btnAction(IndexFunc);
                         break;
@@ -587,8 +587,8 @@ namespace ReMapping_Tool
                             }
                         }
                         startIndex = "btnP18key".Length;
-                        EndIndex = curButton.Name.Length - startIndex;
-                        index = Int32.Parse(curButton.Name.Substring(startIndex, EndIndex));
+                        length = curButton.Name.Length - startIndex;
+                        index = Int32.Parse(curButton.Name.Substring(startIndex, length));
                         IndexFunc = p18Func[index - 1];
                         btnAction(IndexFunc);
                         break;
@@ -603,8 +603,8 @@ namespace ReMapping_Tool
                             }
                         }
                         startIndex = "btnP32GDMkey".Length;
-                        EndIndex = curButton.Name.Length - startIndex;
-                        index = Int32.Parse(curButton.Name.Substring(startIndex, EndIndex));
+                        length = curButton.Name.Length - startIndex;
+                        index = Int32.Parse(curButton.Name.Substring(startIndex, length));
                         IndexFunc = p32GDMFunc[index - 1];
                         btnAction(IndexFunc);
                         break;
