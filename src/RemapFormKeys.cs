@@ -628,8 +628,8 @@ namespace ReMapping_Tool
             SectionName = AP + RCNum;
             bool hasKey = false;
             bool hasDefault = false;
-            string[] getAllSection1 = ini.GetAllSection();
-            foreach (string name in getAllSection1)
+            string[] sections = ini.GetAllSection();
+            foreach (string name in sections)
             {
                 if (name == SectionName)
                 {
@@ -639,8 +639,8 @@ namespace ReMapping_Tool
             }
             if (!hasKey)
             {
-                string[] getAllSection2 = ini2.GetAllSection();
-                foreach (string name in getAllSection2)
+                string[] defaultSections = ini2.GetAllSection();
+                foreach (string name in defaultSections)
                 {
                     if (name == SectionName)
                     {
@@ -656,8 +656,8 @@ namespace ReMapping_Tool
             {
                 // When the default file has the section, the user file is not consulted for this
                 // key at all.
-                string[] getAllKey = ini2.GetAllKey(SectionName);
-                foreach (string name in getAllKey)
+                string[] keys = ini2.GetAllKey(SectionName);
+                foreach (string name in keys)
                 {
                     // If FunctionName is not a key in the section, the returned RemoteKey keeps
                     // its initial Message and Name.
@@ -674,8 +674,8 @@ namespace ReMapping_Tool
             }
             else
             {
-                string[] getAllKey = ini.GetAllKey(SectionName);
-                foreach (string name in getAllKey)
+                string[] keys = ini.GetAllKey(SectionName);
+                foreach (string name in keys)
                 {
                     if (name == FunctionName)
                     {                        
