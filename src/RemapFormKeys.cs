@@ -699,13 +699,10 @@ namespace ReMapping_Tool
         /// </summary>
         private string getFunctionHint(string Func)
         {
-            string Hint = "";            
             string Hintstring = Func + "Hint";            
-            string message = string.Empty;            
             GetIniFile ini = new GetIniFile(filepath);
-            message = ini.GetStrValue("Hint", Func, "");            
-            Hint = GetLanuageString(Hintstring, message);
-            return Hint;
+            string message = ini.GetStrValue("Hint", Func, "");
+            return GetLanuageString(Hintstring, message);
         }
         /// <summary>
         /// Builds a UserKey-style entry "IndexFunc=value". TiVme, HMC and HYM look the value up by

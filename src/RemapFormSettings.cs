@@ -761,7 +761,7 @@ namespace ReMapping_Tool
                 GetIniFile SystemLanguage = new GetIniFile(System.Windows.Forms.Application.StartupPath + "\\Language\\" + LanguageStr + ".lng");
                 // An empty translation falls back to Defaultstring, as does a missing language
                 // file.
-                string DefaultLanguage = Convert.ToString(SystemLanguage.GetStrValue("language", index, ""));
+                string DefaultLanguage = SystemLanguage.GetStrValue("language", index, "");
                 SystemLanguage.Dispose();
                 //return Language
                 if (DefaultLanguage != "")
