@@ -761,12 +761,12 @@ namespace ReMapping_Tool
                 GetIniFile SystemLanguage = new GetIniFile(System.Windows.Forms.Application.StartupPath + "\\Language\\" + LanguageStr + ".lng");
                 // An empty translation falls back to Defaultstring, as does a missing language
                 // file.
-                string DefaultLanguage = SystemLanguage.GetStrValue("language", index, "");
+                string Translation = SystemLanguage.GetStrValue("language", index, "");
                 SystemLanguage.Dispose();
                 //return Language
-                if (DefaultLanguage != "")
+                if (Translation != "")
                 {
-                    return DefaultLanguage;
+                    return Translation;
                 }
                 else
                 {
